@@ -826,5 +826,302 @@ namespace ASP {
                         true});
             return @__ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA34() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA34 = @__ctrl;
+            @__ctrl.ID = "AA34";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control165() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA35() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA35 = @__ctrl;
+            @__ctrl.ID = "AA35";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control167() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA36() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA36 = @__ctrl;
+            @__ctrl.ID = "AA36";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control169() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA37() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA37 = @__ctrl;
+            @__ctrl.ID = "AA37";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control171() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA38() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA38 = @__ctrl;
+            @__ctrl.ID = "AA38";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control173() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA39() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA39 = @__ctrl;
+            @__ctrl.ID = "AA39";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control175() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA40() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA40 = @__ctrl;
+            @__ctrl.ID = "AA40";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control177() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA41() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA41 = @__ctrl;
+            @__ctrl.ID = "AA41";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control179() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA99() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA99 = @__ctrl;
+            @__ctrl.ID = "AA99";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control181() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA42() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA42 = @__ctrl;
+            @__ctrl.ID = "AA42";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control183() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA43() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA43 = @__ctrl;
+            @__ctrl.ID = "AA43";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control185() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAB53() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AB53 = @__ctrl;
+            @__ctrl.ID = "AB53";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control187() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA45() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA45 = @__ctrl;
+            @__ctrl.ID = "AA45";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control189() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA46() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA46 = @__ctrl;
+            @__ctrl.ID = "AA46";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control191() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA47() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA47 = @__ctrl;
+            @__ctrl.ID = "AA47";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control193() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA48() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA48 = @__ctrl;
+            @__ctrl.ID = "AA48";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control195() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlAA49() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.AA49 = @__ctrl;
+            @__ctrl.ID = "AA49";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control197() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA921() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.A921 = @__ctrl;
+            @__ctrl.ID = "A921";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl __BuildControl__control199() {
+            System.Web.UI.LiteralControl @__ctrl;
+            @__ctrl = new System.Web.UI.LiteralControl("</li>\r\n                            <li>");
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlAnchor __BuildControlA922() {
+            System.Web.UI.HtmlControls.HtmlAnchor @__ctrl;
+            @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
+            this.A922 = @__ctrl;
+            @__ctrl.ID = "A922";
+            return @__ctrl;
+        }
     }
 }

@@ -3,7 +3,7 @@
 namespace ASP {
     
     
-    public partial class reportbwg_aspx : sybevan.reportbwg, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+    public partial class reportbwg_aspx : sbm.reportbwg, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private System.Web.UI.LiteralControl __BuildControl__control63() {
