@@ -572,7 +572,7 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlAnchor();
             this.A30 = @__ctrl;
             @__ctrl.ID = "A30";
-            @__ctrl.HRef = "reportvchmstdtl.aspx";
+            @__ctrl.HRef = "reportvchsrvdtl.aspx";
             System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control152();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             __parser.AddParsedSubObject(__ctrl1);

@@ -46,6 +46,7 @@ namespace Tests
             string page = await site.Get(Site.Page);
             Assert.Contains("<form method=\"post\" action=\"reportbwg.aspx\" id=\"form1\">", page);
             Assert.Contains("id=\"linkLogout\"", page);
+            Assert.Contains("<a id=\"A30\" href=\"reportvchsrvdtl.aspx\">", page);
             Assert.Contains("<option value=\"" + first + "\">First " + tag + "</option>", page);
             Assert.Contains("<option value=\"" + empty + "\">Empty " + tag + "</option>", page);
             Assert.Empty(Site.Rows(page));
