@@ -504,24 +504,14 @@ namespace ASP
             System.Web.UI.LiteralControl __ctrl161;
             __ctrl161 = this.__BuildControl__control256();
             __parser.AddParsedSubObject(__ctrl161);
-            System.Object[] __pageInspectorParams = new System.Object[5];
-            __pageInspectorParams[0] = __ctrl;
-            __pageInspectorParams[2] = 4379;
-            __pageInspectorParams[3] = 36366;
-            __pageInspectorParams[4] = false;
-            this.__PageInspector_SetTraceData(__pageInspectorParams);
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 4379, 36366, false});
             return @__ctrl;
         }
         [DebuggerNonUserCode()]
         private System.Web.UI.LiteralControl __BuildControl__control257() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n   \r\n    \r\n   \r\n</body>\r\n</html>");
-            System.Object[] __pageInspectorParams = new System.Object[5];
-            __pageInspectorParams[0] = __ctrl;
-            __pageInspectorParams[2] = 40745;
-            __pageInspectorParams[3] = 34;
-            __pageInspectorParams[4] = true;
-            this.__PageInspector_SetTraceData(__pageInspectorParams);
+            this.__PageInspector_SetTraceData(new object[] {@__ctrl, null, 40745, 34, true});
             return @__ctrl;
         }
         [DebuggerNonUserCode()]

@@ -52,13 +52,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control2() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n<!DOCTYPE html>\r\n<html>\r\n");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     198,
                     27,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -80,13 +79,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control3() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\t<!-- Basic Page Info -->\r\n\t");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     257,
                     30,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -95,13 +93,12 @@ namespace ASP {
             System.Web.UI.HtmlControls.HtmlMeta @__ctrl;
             @__ctrl = new System.Web.UI.HtmlControls.HtmlMeta();
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("charset", "utf-8");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     287,
                     22,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -109,13 +106,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control6() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl(@"ZENRORIX");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     319,
                     5,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -127,13 +123,12 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control6();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     312,
                     20,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -143,13 +138,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n\r\n\t\r\n\t\r\n\t\r\n\t<svg xmlns=\"http://www.w3.org/2000/svg\" width=\"16\" height=\"16\" " +
                     "fill=\"currentColor\" class=\"bi bi-alarm\" viewBox=\"0 0 16 16\">\r\n  \r\n\t<!-- Mobi" +
                     "le Specific Metas -->\r\n\t");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     332,
                     179,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -159,13 +153,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.HtmlControls.HtmlMeta();
             @__ctrl.Name = "viewport";
             @__ctrl.Content = "width=device-width, initial-scale=1, maximum-scale=1";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     511,
                     85,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -173,13 +166,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control9() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\r\n\t<!-- Google Font -->\r\n\t");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     596,
                     28,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -190,13 +182,12 @@ namespace ASP {
             @__ctrl.Href = "https://fonts.googleapis.com/css2?family=Inter:wght@300;400;500;600;700;800&disp" +
                 "lay=swap";
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("rel", "stylesheet");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     624,
                     121,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -204,13 +195,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control11() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\t<!-- CSS -->\r\n\t");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     745,
                     18,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -221,13 +211,12 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("rel", "stylesheet");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
             @__ctrl.Href = "vendors/styles/core.css";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     763,
                     72,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -238,13 +227,12 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("rel", "stylesheet");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
             @__ctrl.Href = "vendors/styles/icon-font.min.css";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     838,
                     81,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -255,13 +243,12 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("rel", "stylesheet");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
             @__ctrl.Href = "src/plugins/jvectormap/jquery-jvectormap-2.0.3.css";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     922,
                     99,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -272,13 +259,12 @@ namespace ASP {
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("rel", "stylesheet");
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("type", "text/css");
             @__ctrl.Href = "vendors/styles/style.css";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     1024,
                     73,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -409,13 +395,12 @@ namespace ASP {
         }
 </style>
 ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     1097,
                     3262,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -465,13 +450,12 @@ namespace ASP {
             System.Web.UI.LiteralControl __ctrl13;
             __ctrl13 = this.__BuildControl__control16();
             @__parser.AddParsedSubObject(__ctrl13);
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     225,
                     4141,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -479,13 +463,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control17() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n<body>\r\n\t  ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     4366,
                     13,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -493,13 +476,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control18() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\t ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     4411,
                     4,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -509,13 +491,12 @@ namespace ASP {
             @__ctrl = new System.Web.UI.ScriptManager();
             this.ScriptManager_1 = @__ctrl;
             @__ctrl.ID = "ScriptManager_1";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     4415,
                     75,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -523,13 +504,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control19() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n   \r\n\t<div class=\"header\" style=\"background-color:rgb(14,120,95)\">\r\n\t\t<div class=\"header-left\">\r\n\t\t\t<div class=\"menu-icon dw dw-menu\"></div>\r\n\t\t\t<div class=\"search-toggle-icon dw dw-search2\" data-toggle=\"header_search\"></div>\r\n\t\t\t<div class=\"header-search\" >\r\n\t\t\t\t\r\n\t\t\t\t\t<div class=\"form-group mb-0\">\r\n\t\t\t\t\t\t  <table width=\"100%\" border=\"0\">\r\n                            <tr>\r\n                                <td>\r\n                                    <font color=\"white\">SBM > Home</font> \r\n                                    ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     4490,
                     529,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -537,13 +517,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control20() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("&nbsp; | &nbsp;");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5071,
                     15,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -558,13 +537,12 @@ namespace ASP {
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color:White");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5019,
                     74,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -572,13 +550,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control21() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                                    ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5093,
                     38,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -586,13 +563,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control22() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("&nbsp;&nbsp;Logged in User: &nbsp; ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5183,
                     35,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -604,13 +580,12 @@ namespace ASP {
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "lblUser";
             @__ctrl.Text = "";
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5218,
                     59,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -628,13 +603,12 @@ namespace ASP {
             __ctrl2 = this.__BuildControllblUser();
             @__parser.AddParsedSubObject(__ctrl2);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color:White");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5131,
                     153,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -642,13 +616,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control23() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("                                         \r\n                    <!--Welcome Message-->\r\n                                    ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5284,
                     123,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -656,13 +629,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control24() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("               \r\n                                </td>\r\n                    <!--Back to previous & Logout-->        \r\n                                <td align=\"right\">\r\n                                   \r\n                                </td>                    \r\n                            </tr>\r\n                        </table>        \r\n\t\t\t\t\t</div>\r\n\t\t\t\t\r\n\t\t\t</div>\r\n\t\t</div>\r\n\t\t<div class=\"header-right\">\r\n\t\t\t<div class=\"Dashboard1-setting user-notification\">\r\n\t\t\t\t<div class=\"dropdown\">\r\n\t\t\t\t\t");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     5511,
                     501,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -670,13 +642,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control25() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("Logout");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6136,
                     6,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -694,13 +665,12 @@ namespace ASP {
             @__ctrl.Click -= new System.EventHandler(this.linkLogout_Click);
             @__ctrl.Click += new System.EventHandler(this.linkLogout_Click);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("style", "color:rgb(234,209,58); font-weight:bolder");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6012,
                     147,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -708,13 +678,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control26() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\t\t\t\t</div>\r\n\t\t\t</div>\r\n\t\r\n\r\n                   \r\n\t");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6159,
                     52,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -722,13 +691,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control27() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n\t\t\t\t\t\t<span class=\"user-name\"></span>\r\n\t\t\t\t\t</a>\r\n\t\t\t\t\t<div class=\"dropdown-menu dropdown-menu-right dropdown-menu-icon-list\" style=\"color:black;font-size:22px; font-weight:bold;\">\r\n\t\t\t\t\t\t  ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6463,
                     192,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -736,13 +704,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control28() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<i >User Management</i>");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6714,
                     23,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -758,13 +725,12 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control28();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6655,
                     86,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -772,13 +738,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control29() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                         ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6741,
                     27,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -786,13 +751,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control30() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<i class=\"mtext\">Screen Permission</i>");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6827,
                     38,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -808,13 +772,12 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control30();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6768,
                     101,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -822,13 +785,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control31() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                         ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6869,
                     27,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -836,13 +798,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control32() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<i class=\"mtext\">Change Password</i>");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6955,
                     36,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -858,13 +819,12 @@ namespace ASP {
             __ctrl1 = this.__BuildControl__control32();
             System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
             @__parser.AddParsedSubObject(__ctrl1);
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6896,
                     99,
-                    false};
-            __PageInspector_SetTraceData(__parameters);
+                    false});
             return @__ctrl;
         }
 
@@ -872,13 +832,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control33() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("\r\n                         ");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     6995,
                     27,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
 
@@ -886,13 +845,12 @@ namespace ASP {
         private System.Web.UI.LiteralControl __BuildControl__control34() {
             System.Web.UI.LiteralControl @__ctrl;
             @__ctrl = new System.Web.UI.LiteralControl("<i class=\"mtext\">Backup</i>");
-            object[] __parameters = new object[] {
+            __PageInspector_SetTraceData(new object[] {
                     @__ctrl,
                     null,
                     7081,
                     27,
-                    true};
-            __PageInspector_SetTraceData(__parameters);
+                    true});
             return @__ctrl;
         }
     }
