@@ -75,10 +75,10 @@ this.A923 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control1 = this.__BuildControl__control202();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control202();
         
         #line 197 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control1);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -134,10 +134,10 @@ this.A1200 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control2 = this.__BuildControl__control205();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control205();
         
         #line 201 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control2);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -183,10 +183,10 @@ this.A1201 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control3 = this.__BuildControl__control207();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control207();
         
         #line 203 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control3);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -232,10 +232,10 @@ this.A1202 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control4 = this.__BuildControl__control209();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control209();
         
         #line 205 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control4);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -281,10 +281,10 @@ this.A1203 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control5 = this.__BuildControl__control211();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control211();
         
         #line 207 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control5);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -330,10 +330,10 @@ this.A1205 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control6 = this.__BuildControl__control213();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control213();
         
         #line 209 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control6);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -379,10 +379,10 @@ this.A1204 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control7 = this.__BuildControl__control215();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control215();
         
         #line 211 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control7);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -428,10 +428,10 @@ this.A1206 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control8 = this.__BuildControl__control217();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control217();
         
         #line 213 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control8);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -469,108 +469,108 @@ this.Li4 = @__ctrl;
 
 #line default
 #line hidden
-        System.Web.UI.LiteralControl __control11 = this.__BuildControl__control204();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control204();
         
         #line 200 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control11);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control12 = this.__BuildControlA1200();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl2 = this.__BuildControlA1200();
         
         #line 201 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control12);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl2);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control13 = this.__BuildControl__control206();
+        System.Web.UI.LiteralControl __ctrl3 = this.__BuildControl__control206();
         
         #line 201 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control13);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl3);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control14 = this.__BuildControlA1201();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl4 = this.__BuildControlA1201();
         
         #line 203 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control14);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl4);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control15 = this.__BuildControl__control208();
+        System.Web.UI.LiteralControl __ctrl5 = this.__BuildControl__control208();
         
         #line 203 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control15);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl5);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control16 = this.__BuildControlA1202();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl6 = this.__BuildControlA1202();
         
         #line 205 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control16);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl6);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control17 = this.__BuildControl__control210();
+        System.Web.UI.LiteralControl __ctrl7 = this.__BuildControl__control210();
         
         #line 205 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control17);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl7);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control18 = this.__BuildControlA1203();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl8 = this.__BuildControlA1203();
         
         #line 207 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control18);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl8);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control19 = this.__BuildControl__control212();
+        System.Web.UI.LiteralControl __ctrl9 = this.__BuildControl__control212();
         
         #line 207 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control19);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl9);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control20 = this.__BuildControlA1205();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl10 = this.__BuildControlA1205();
         
         #line 209 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control20);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl10);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control21 = this.__BuildControl__control214();
+        System.Web.UI.LiteralControl __ctrl11 = this.__BuildControl__control214();
         
         #line 209 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control21);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl11);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control22 = this.__BuildControlA1204();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl12 = this.__BuildControlA1204();
         
         #line 211 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control22);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl12);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control23 = this.__BuildControl__control216();
+        System.Web.UI.LiteralControl __ctrl13 = this.__BuildControl__control216();
         
         #line 211 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control23);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl13);
         
         #line default
         #line hidden
-        System.Web.UI.HtmlControls.HtmlAnchor __control24 = this.__BuildControlA1206();
+        System.Web.UI.HtmlControls.HtmlAnchor __ctrl14 = this.__BuildControlA1206();
         
         #line 213 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control24);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl14);
         
         #line default
         #line hidden
-        System.Web.UI.LiteralControl __control25 = this.__BuildControl__control218();
+        System.Web.UI.LiteralControl __ctrl15 = this.__BuildControl__control218();
         
         #line 213 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control25);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl15);
         
         #line default
         #line hidden
@@ -872,10 +872,10 @@ this.btnExprotExcel = @__ctrl;
     private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control230() {
         System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-        System.Web.UI.LiteralControl __control27 = this.__BuildControl__control231();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control231();
         
         #line 363 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control27);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -893,10 +893,10 @@ this.btnExprotExcel = @__ctrl;
     private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control232() {
         System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-        System.Web.UI.LiteralControl __control29 = this.__BuildControl__control233();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control233();
         
         #line 364 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control29);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -914,10 +914,10 @@ this.btnExprotExcel = @__ctrl;
     private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control234() {
         System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-        System.Web.UI.LiteralControl __control31 = this.__BuildControl__control235();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control235();
         
         #line 365 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control31);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
@@ -935,10 +935,10 @@ this.btnExprotExcel = @__ctrl;
     private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control236() {
         System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
-        System.Web.UI.LiteralControl __control33 = this.__BuildControl__control237();
+        System.Web.UI.LiteralControl __ctrl1 = this.__BuildControl__control237();
         
         #line 366 "C:\xampp\htdocs\sbmy\report\reportbwg.aspx"
-        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__control33);
+        ((System.Web.UI.IParserAccessor)(@__ctrl)).AddParsedSubObject(@__ctrl1);
         
         #line default
         #line hidden
