@@ -1,11 +1,6 @@
 namespace ASP {
     using System;
-    using System.ComponentModel.Design;
     using System.Diagnostics;
-    using System.Drawing;
-    using System.Runtime.CompilerServices;
-    using System.Security.Authentication;
-    using System.Security.Principal;
     using System.Web;
     using System.Web.Caching;
     using System.Web.Profile;

@@ -1,7 +1,4 @@
-using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
-using System.Drawing.Printing;
 using System.Web;
 using System.Web.Caching;
 using System.Web.Security;
