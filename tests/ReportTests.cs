@@ -47,6 +47,7 @@ namespace Tests
             Assert.Contains("<form method=\"post\" action=\"reportbwg.aspx\" id=\"form1\">", page);
             Assert.Contains("id=\"linkLogout\"", page);
             Assert.Contains("<a id=\"A30\" href=\"reportvchsrvdtl.aspx\">", page);
+            Assert.Contains("border-bottom: 2px solid #007A61;", page);
             Assert.Contains("<option value=\"" + first + "\">First " + tag + "</option>", page);
             Assert.Contains("<option value=\"" + empty + "\">Empty " + tag + "</option>", page);
             Assert.Empty(Site.Rows(page));

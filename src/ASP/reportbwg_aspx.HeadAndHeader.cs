@@ -385,7 +385,7 @@ namespace ASP {
          color : White;
         }
         .content-table tbody tr:last-of-type {
-        border-bottom: 2px sold #007A61;
+        border-bottom: 2px solid #007A61;
          color: white;
         }
 </style>
